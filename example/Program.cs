@@ -13,10 +13,10 @@ mill.AddComponent<windmill> ();
 skeleton.SendMessage ("Start");
 mill.SendMessage ("Start");
 steal.setHp (3);
-skeleton.SendMessage ("getHit");
 for (int i = 0; i < 11; i++)
 	mill.SendMessage ("bounce");
 for (int second = 0; second <= 4; second++) {
+	skeleton.SendMessage ("getHit");
 	MonoBehaviour.print ($"{second} s: HP {skeletonAnim.integers["HP"]}, shown {skeleton.activeSelf}, points {HolloweenController.mobPoints}, speed {millAnim.speed}");
 	Clock.Pass (1);
 }

@@ -6,13 +6,16 @@ public class skeleton_steal : MonoBehaviour {
 	public GameObject ritual;
 	private GameObject fx;
 	int hp = 10;
+	bool isDead;
 
 	// Use this for initialization
 	void Start () {
 		anim = GetComponent<Animator> ();
 	}
 	void getHit(){
-		StartCoroutine (destroySkeleton ());
+		if (!isDead)
+			StartCoroutine (destroySkeleton ());
+		isDead = true;
 	}
 
 	public int getHp(){
