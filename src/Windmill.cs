@@ -31,6 +31,8 @@ public class windmill : MonoBehaviour {
 	IEnumerator decreaseSpeed(){
 		// One step per 0.2 s: from 10 back to 1 takes about 1.8 s.
 		yield return new WaitForSeconds (0.2f);
+		if (clickCount > 0)
+			yield break;
 		anim.speed--;
 		if (anim.speed > 1)
 			StartCoroutine (decreaseSpeed ());

@@ -24,7 +24,7 @@ namespace UnityEngine {
 		}
 		public void SendMessage (string methodName) {
 			foreach (MonoBehaviour component in components)
-				component.GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (component, null);
+				component.GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke (component, null);
 		}
 	}
 
